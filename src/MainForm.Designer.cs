@@ -304,18 +304,21 @@ namespace Hausverwaltung {
 			this.EportierenToolStripMenuItem.Name = "EportierenToolStripMenuItem";
 			this.EportierenToolStripMenuItem.Size = new System.Drawing.Size( 136, 22 );
 			this.EportierenToolStripMenuItem.Text = "exportieren";
+			this.EportierenToolStripMenuItem.Click += new System.EventHandler( this.TsmExportClick );
 			// 
 			// ImportierenToolStripMenuItem
 			// 
 			this.ImportierenToolStripMenuItem.Name = "ImportierenToolStripMenuItem";
 			this.ImportierenToolStripMenuItem.Size = new System.Drawing.Size( 136, 22 );
 			this.ImportierenToolStripMenuItem.Text = "importieren";
+			this.ImportierenToolStripMenuItem.Click += new System.EventHandler( this.TsmImportClick );
 			// 
 			// toolStripMenuItem1
 			// 
 			this.toolStripMenuItem1.Name = "toolStripMenuItem1";
 			this.toolStripMenuItem1.Size = new System.Drawing.Size( 176, 22 );
 			this.toolStripMenuItem1.Text = "Suche nach Update";
+			this.toolStripMenuItem1.Click += new System.EventHandler( this.TsmUpdateClick );
 			// 
 			// Button22
 			// 

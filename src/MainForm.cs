@@ -212,9 +212,7 @@ namespace Hausverwaltung {
 			#region Combobox1
 			try {
 				// cbTyp is filled with "Alles" at index 0 followed by the distinct Typ values.
-				// Abfrage's switch picks the column set by this index, so the order of the combo
-				// items must line up with the cases 1..14. Setting SelectedIndex fires
-				// CbTypSelectedIndexChanged, which runs the first query.
+				// Setting SelectedIndex fires CbTypSelectedIndexChanged, which runs the first query.
 				dad = new OleDbDataAdapter( "SELECT DISTINCT Typ FROM TB1", con );
 				DataTable typen = new DataTable();
 				//  Füllen Sie die DataSet-Objekte.
@@ -451,9 +449,9 @@ namespace Hausverwaltung {
 						case "6":
 							s1 = "Müll";
 							break;
-						//Oel
+						//Öel
 						case "7":
-							s1 = "Oel";
+							s1 = "Öel";
 							break;
 						//Rechnung
 						case "8":
@@ -712,72 +710,73 @@ namespace Hausverwaltung {
 			}
 			// r6 non-empty marks the types that have a quantity column; only for those is tbMenge
 			// filled. crit1 holds the SUM expression and crit2 the unit suffix.
-			switch(cbTyp.SelectedIndex) {
-				case 0:
+			switch(typ) {
+				case "Alles":
 					crit0 = "Datum,Grund,Preis,Kubikmeter,Kubikmeterpreis,KWh,KWhPreis,Liter,Literpreis,Typ";
 					break;
 
-				case 1:
+				case "Abwasser":
 					crit0 = "Datum,Grund,Preis,Kubikmeter,Kubikmeterpreis,Typ";
 					r6 = "Kubikmeter";
 					r7 = "Kubikmeterpreis";
 					crit1 = "SUM(Kubikmeter)";
 					crit2 = " m3";
 					break;
-				case 2:
+				case "Abwasserstrom":
 					crit0 = "Datum,Grund,Preis,KWh,KWhPreis,Typ";
 					r6 = "KWh";
 					r7 = "KWhPreis";
 					crit1 = "SUM(KWh)";
 					crit2 = " kWh";
 					break;
-				case 3:
+				case "Urlaub":
+				case "Esse":
 					crit0 = "Datum,Grund,Preis,Typ";
 					break;
-				case 4:
+				case "Grundsteuer":
 					crit0 = "Datum,Grund,Preis,Typ";
 					break;
-				case 5:
+				case "Inspektion":
 					crit0 = "Datum,Grund,Preis,Typ";
 					break;
-				case 6:
+				case "Müll":
 					crit0 = "Datum,Grund,Preis,Typ";
 					break;
-				case 7:
+				case "Öel":
 					crit0 = "Datum,Grund,Preis,Liter,Literpreis,Typ";
 					r6 = "Liter";
 					r7 = "Literpreis";
 					crit1 = "SUM(Liter)";
 					crit2 = " l";
 					break;
-				case 8:
+				case "Rechnung":
 					crit0 = "Datum,Grund,Preis,Typ";
 					crit1 = "SUM(Preis)";
 					break;
-				case 9:
+				case "Reparatur":
 					crit0 = "Datum,Grund,Preis,Typ";
 					crit1 = "SUM(Preis)";
 					break;
-				case 10:
+				case "Strom":
 					crit0 = "Datum,Grund,Preis,KWh,KWhPreis,Typ";
 					r6 = "KWh";
 					r7 = "KWhPreis";
 					crit1 = "SUM(KWh)";
 					crit2 = " kWh";
 					break;
-				case 11:
+				case "Telefon":
 					crit0 = "Datum,Grund,Preis,Typ";
 					crit1 = "SUM(Preis)";
 					break;
-				case 12:
+				case "TV":
 					crit0 = "Datum,Grund,Preis,Typ";
 					crit1 = "SUM(Preis)";
 					break;
-				case 13:
+				case "Versicherung":
 					crit0 = "Datum,Grund,Preis,Typ";
 					crit1 = "SUM(Preis)";
 					break;
-				case 14:
+				case "Wasser":
 					crit0 = "Datum,Grund,Preis,Kubikmeter,Kubikmeterpreis,Typ";
 					r6 = "Kubikmeter";
 					r7 = "Kubikmeterpreis";
@@ -874,10 +873,6 @@ namespace Hausverwaltung {
 					con.Open();
 					tbAnzahlDS.Text = cmd1.ExecuteScalar().ToString();
 					con.Close();
-					// The cost total is queried again with Typ only, so in this branch it ignores
-					// the search text. The count above does respect it.
-					cmd2 = new OleDbCommand( "select SUM(Preis) from TB1 WHERE Typ = ?", con );
-					cmd2.Parameters.AddWithValue( "?", typ );
 					con.Open();
 					tbKosten.Text = cmd2.ExecuteScalar() + " €";
 					con.Close();
@@ -954,20 +949,20 @@ namespace Hausverwaltung {
 				this.DataGrid1.Columns[ "Preis" ].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 
 				if(typ == "Abwasser" || typ == "Wasser") {
-					this.DataGrid1.Columns[ "KubikmeterPreis" ].DefaultCellStyle.Format = "###,##0.00";
+					this.DataGrid1.Columns[ "Kubikmeterpreis" ].DefaultCellStyle.Format = "###,##0.00";
 					this.DataGrid1.Columns[ "Kubikmeter" ].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-					this.DataGrid1.Columns[ "KubikmeterPreis" ].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+					this.DataGrid1.Columns[ "Kubikmeterpreis" ].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 				}
 				if(typ == "Öel") {
-					this.DataGrid1.Columns[ "LiterPreis" ].DefaultCellStyle.Format = "###,##0.00";
+					this.DataGrid1.Columns[ "Literpreis" ].DefaultCellStyle.Format = "###,##0.00";
 					this.DataGrid1.Columns[ "Liter" ].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-					this.DataGrid1.Columns[ "LiterPreis" ].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+					this.DataGrid1.Columns[ "Literpreis" ].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 				}
 				if(typ == "Strom" || typ == "Abwasserstrom") {
-					this.DataGrid1.Columns[ "kWhPreis" ].DefaultCellStyle.Format = "###,##0.00";
-					this.DataGrid1.Columns[ "kWh" ].DefaultCellStyle.Format = "###,##0.00";
-					this.DataGrid1.Columns[ "kWh" ].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
-					this.DataGrid1.Columns[ "kWhPreis" ].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+					this.DataGrid1.Columns[ "KWhPreis" ].DefaultCellStyle.Format = "###,##0.00";
+					this.DataGrid1.Columns[ "KWh" ].DefaultCellStyle.Format = "###,##0.00";
+					this.DataGrid1.Columns[ "KWh" ].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
+					this.DataGrid1.Columns[ "KWhPreis" ].DefaultCellStyle.Alignment = DataGridViewContentAlignment.MiddleRight;
 				}
 
 				DataGrid1.Update();
@@ -1066,11 +1061,12 @@ namespace Hausverwaltung {
 			OpenFileDialog opnDB = new OpenFileDialog();
 			opnDB.Filter = "Datenbank|*.mdb";
 			if(opnDB.ShowDialog() == DialogResult.OK) {
-				// This overwrites the local Haus.mdb without a backup. New type entries are added
-				// after the existing combo items, because cbTyp is not cleared first.
+				// This overwrites the local Haus.mdb without a backup. cbTyp is emptied and filled
+				// again with the types of the imported database.
 				System.IO.File.Copy( opnDB.FileName, DBPfad + @"Haus.mdb", true );
 
 				try {
+					cbTyp.Items.Clear();
 					dad = new OleDbDataAdapter( "SELECT DISTINCT Typ FROM TB1", con );
 					DataTable typen = new DataTable();
 					//  Füllen Sie die DataSet-Objekte.
@@ -1172,6 +1168,8 @@ namespace Hausverwaltung {
 
 		#region Combobox
 		void CbTypSelectedIndexChanged(object sender, EventArgs e) {
+			// Emptying cbTyp (Import) leaves no selection to query.
+			if(cbTyp.SelectedIndex < 0) return;
 			//Combo jahr füllen
 			cbJahr.Items.Clear();
 

@@ -177,9 +177,8 @@ namespace Hausverwaltung {
         }
 
         public bool Daten_prüfen() {
-            // Index 0 is the "????" placeholder in each combo box, so it counts as missing. The
-            // type is not checked, so an entry with type 0 can be saved.
-            if (cBMonat.SelectedIndex > 0 && tbGrund.Text != "" && tbPreis.Text != "" && cBoft.SelectedIndex > 0) {
+            // Index 0 is the "????" placeholder in each combo box, so it counts as missing.
+            if (cBMonat.SelectedIndex > 0 && tbGrund.Text != "" && tbPreis.Text != "" && cBoft.SelectedIndex > 0 && cBTyp.SelectedIndex > 0) {
                 return true;
             } else {
                 MessageBox.Show("Es fehlen Daten !", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);

@@ -1,0 +1,14 @@
+CREATE TABLE TB1 (
+	ID INTEGER PRIMARY KEY AUTOINCREMENT,
+	Datum DATETIME,
+	Jahr INTEGER,
+	Grund TEXT,
+	Preis DOUBLE,
+	Kubikmeter DOUBLE,
+	Kubikmeterpreis DOUBLE,
+	KWh DOUBLE,
+	KWhPreis DOUBLE,
+	Liter DOUBLE,
+	Literpreis DOUBLE,
+	Typ TEXT
+);
