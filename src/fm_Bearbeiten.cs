@@ -89,7 +89,8 @@ namespace Hausverwaltung
 			if(F2 == null) return;
 			
 			F2.r=F2.t.Rows[i];
-			DateTimePicker1.Text = F2.r["Datum"].ToString();
+			// Mono's DateTimePicker parses Text only in its own short format, so the date goes in as a value.
+			DateTimePicker1.Value = Convert.ToDateTime(F2.r["Datum"]);
 			tbGrund.Text = F2.r["Grund"].ToString();
 			tbPreis.Text = F2.r["Preis"].ToString();
 			tbTyp.Text = F2.r["Typ"].ToString();

@@ -18,10 +18,15 @@ namespace Hausverwaltung.Tests
 	static class Ui
 	{
 		static readonly BlockingCollection<Action> arbeit = new BlockingCollection<Action>();
+		// An exception in an event handler, which Mono would answer by closing every form.
+		static Exception imHandler;
 
 		static Ui()
 		{
-			Thread faden = new Thread(() => { foreach (Action a in arbeit.GetConsumingEnumerable()) a(); });
+			Thread faden = new Thread(() => {
+				Application.ThreadException += (s, e) => imHandler = imHandler ?? e.Exception;
+				foreach (Action a in arbeit.GetConsumingEnumerable()) a();
+			});
 			faden.IsBackground = true;
 			faden.SetApartmentState(ApartmentState.STA);
 			faden.Start();
@@ -31,7 +36,9 @@ namespace Hausverwaltung.Tests
 		{
 			Exception fehler = null;
 			ManualResetEventSlim fertig = new ManualResetEventSlim();
-			arbeit.Add(() => { try { schritt(); } catch (Exception e) { fehler = e; } finally { fertig.Set(); } });
+			arbeit.Add(() => {
+				try { imHandler = null; schritt(); } catch (Exception e) { fehler = e; } finally { fehler = fehler ?? imHandler; fertig.Set(); }
+			});
 			if (!fertig.Wait(TimeSpan.FromSeconds(30)))
 				throw new TimeoutException("UI-Schritt hängt, offen: " + string.Join(", ", Application.OpenForms.Cast<Form>().Select(f => f.GetType().Name + " '" + f.Text + "'")));
 			if (fehler != null) ExceptionDispatchInfo.Capture(fehler).Throw();
@@ -102,6 +109,12 @@ namespace Hausverwaltung.Tests
 		public static void Taste(Control c, Keys taste)
 		{
 			typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new KeyEventArgs(taste) });
+		}
+
+		// A double-click on a cell of the grid's row.
+		public static void Doppelklick(DataGridView grid, int zeile)
+		{
+			typeof(DataGridView).GetMethod("OnCellDoubleClick", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(grid, new object[] { new DataGridViewCellEventArgs(1, zeile) });
 		}
 
 		public static void Warte(int ms)

@@ -1,0 +1,92 @@
+using System;
+using System.Data;
+using System.IO;
+using System.Linq;
+using System.Windows.Forms;
+using Xunit;
+
+namespace Hausverwaltung.Tests
+{
+	public class DauerauftragTests : ProgrammTest
+	{
+		[Fact]
+		public void Start_in_neuem_Monat_bucht_faellige_Dauerauftraege_unter_ihrem_Typ()
+		{
+			DateTime heute = DateTime.Today;
+			Zeile("Strom", heute.AddMonths(-2), "Abschlag", 150, "KWh", 0);
+			Zeile("Öel", heute.AddMonths(-3), "Heizöl", 500, "Liter", 0);
+			Directory.CreateDirectory(Daten);
+			File.WriteAllLines(Path.Combine(Daten, "Dauerauftrag.txt"), new[] { "1:Abschlag:150:1:10", "1:Heizöl:500:3:7" });
+			File.WriteAllText(Path.Combine(Daten, "LetzterStart.txt"), (heute.Month % 12 + 1) + Environment.NewLine);
+			Ui.Run(() => {
+				using (Dialoge d = new Dialoge("OK")) {
+					Starte();
+					Assert.Equal(new[] { "Es wurden Daueraufträge in DB eingetragen !" }, d.Meldungen);
+				}
+			});
+			Assert.Equal(new object[] { heute.AddMonths(-2), heute.AddMonths(-1), heute },
+				Tabelle("select Datum from TB1 WHERE Typ = ? AND Grund = ? ORDER BY Datum", "Strom", "Abschlag").Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
+			Assert.Equal(new object[] { heute.AddMonths(-3), heute },
+				Tabelle("select Datum from TB1 WHERE Typ = ? ORDER BY Datum", "Öel").Rows.Cast<DataRow>().Select(r => r[0]).ToArray());
+			Assert.Contains("Neuen Datensatz automatisch zu Öel hinzugefügt!", Log());
+			Assert.Equal(0, Tabelle("select * from TB1 WHERE Typ = ?", "Oel").Rows.Count);
+		}
+
+		[Fact]
+		public void Start_im_selben_Monat_bucht_nichts()
+		{
+			Directory.CreateDirectory(Daten);
+			File.WriteAllLines(Path.Combine(Daten, "Dauerauftrag.txt"), new[] { "1:Abschlag:150:1:10" });
+			File.WriteAllText(Path.Combine(Daten, "LetzterStart.txt"), DateTime.Today.Month + Environment.NewLine);
+			Ui.Run(() => {
+				using (Dialoge d = new Dialoge()) {
+					Starte();
+					Assert.Empty(d.Meldungen);
+				}
+			});
+			Assert.Empty(Tabelle("select * from TB1").Rows);
+		}
+
+		[Fact]
+		public void Dialog_fuegt_hinzu_aendert_und_loescht_und_verlangt_jede_Angabe()
+		{
+			string datei = Path.Combine(Daten, "Dauerauftrag.txt");
+			Ui.Run(() => {
+				MainForm mf = Starte();
+				H.Klick(mf, "tsm_Dauer");
+				fm_Dauerauftrag da = H.Offen<fm_Dauerauftrag>();
+				H.F<ComboBox>(da, "cBMonat").SelectedIndex = 3;
+				H.F<TextBox>(da, "tbGrund").Text = "Heizöl";
+				H.F<TextBox>(da, "tbPreis").Text = "100";
+				H.F<ComboBox>(da, "cBoft").SelectedIndex = 1;
+				using (Dialoge d = new Dialoge("OK")) {
+					H.Klick(da, "btnNeu");
+					Assert.Equal(new[] { "Es fehlen Daten !" }, d.Meldungen);
+				}
+				Assert.False(File.Exists(datei));
+
+				H.F<ComboBox>(da, "cBMonat").SelectedIndex = 3;
+				H.F<TextBox>(da, "tbGrund").Text = "Heizöl";
+				H.F<TextBox>(da, "tbPreis").Text = "100";
+				H.F<ComboBox>(da, "cBoft").SelectedIndex = 1;
+				H.F<ComboBox>(da, "cBTyp").SelectedIndex = 7;
+				H.Klick(da, "btnNeu");
+				Assert.Equal(new[] { "3:Heizöl:100:1:7" }, File.ReadAllLines(datei));
+
+				ListBox lb = H.F<ListBox>(da, "LB1");
+				lb.SelectedIndex = 0;
+				Assert.Equal("Heizöl", H.F<TextBox>(da, "tbGrund").Text);
+				Assert.Equal(7, H.F<ComboBox>(da, "cBTyp").SelectedIndex);
+				H.F<TextBox>(da, "tbPreis").Text = "120";
+				H.Klick(da, "btnÄndern");
+				Assert.Equal(new[] { "3:Heizöl:120:1:7" }, File.ReadAllLines(datei));
+
+				lb.SelectedIndex = 0;
+				H.Klick(da, "btnLöschen");
+				Assert.Empty(File.ReadAllLines(datei));
+				da.Close();
+				Assert.True(mf.Visible);
+			});
+		}
+	}
+}
