@@ -232,6 +232,8 @@ namespace Hausverwaltung
 			// tbGrund
 			// 
 			this.tbGrund.ContextMenuStrip = this.cms1;
+			// Mono's TextBox brings a menu of its own, which would be shown instead of cms1.
+			this.tbGrund.ContextMenu = null;
 			this.tbGrund.Location = new System.Drawing.Point(96, 58);
 			this.tbGrund.Multiline = true;
 			this.tbGrund.Name = "tbGrund";
