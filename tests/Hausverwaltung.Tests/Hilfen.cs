@@ -166,7 +166,7 @@ namespace Hausverwaltung.Tests
 		{
 			foreach (string d in new[] { "Daten", "Logfiles" })
 				if (Directory.Exists(Path.Combine(Pfad, d))) Directory.Delete(Path.Combine(Pfad, d), true);
-			foreach (string d in new[] { "Haus.mdb", "Haus.backup", "SFTP.exe", "DLSFTP.exe" })
+			foreach (string d in new[] { "Haus.mdb", "Haus.backup", "SFTP.exe", "DLSFTP.exe", "UploadInfo.txt" })
 				File.Delete(Path.Combine(Pfad, d));
 		}
 

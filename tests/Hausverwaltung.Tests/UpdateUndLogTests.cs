@@ -3,6 +3,7 @@ using System.Diagnostics;
 using System.IO;
 using System.Linq;
 using System.Windows.Forms;
+using Microsoft.Win32;
 using Xunit;
 
 namespace Hausverwaltung.Tests
@@ -42,6 +43,19 @@ namespace Hausverwaltung.Tests
 				Assert.True(mf.IsDisposed || !Application.OpenForms.Cast<Form>().Contains(mf));
 			});
 			Assert.True(File.Exists(gestartet));
+		}
+
+		[Fact]
+		public void Schliessen_merkt_die_Zeit_von_UploadInfo_in_der_Registry()
+		{
+			string info = Path.Combine(Pfad, "UploadInfo.txt");
+			File.WriteAllText(info, "Neu in dieser Version");
+			string schlüssel = @"SOFTWARE\GarlaTo\Hausverwaltung";
+			Ui.Run(() => Starte().Close());
+			using (RegistryKey k = Registry.CurrentUser.OpenSubKey(schlüssel, true)) {
+				Assert.Equal(new FileInfo(info).LastWriteTime.ToBinary(), (long)k.GetValue("Upload_DT"));
+				k.DeleteValue("Upload_DT");
+			}
 		}
 
 		[Fact]
