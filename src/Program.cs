@@ -6,7 +6,7 @@ namespace Hausverwaltung {
 		[STAThread]
 		static void Main() {
 			Application.EnableVisualStyles();
-			Application.SetCompatibleTextRenderingDefault( false );
+			Application.SetCompatibleTextRenderingDefault( true );
 			Application.Run( new MainForm() );
 		}
 	}

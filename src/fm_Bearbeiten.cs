@@ -340,15 +340,13 @@ namespace Hausverwaltung
 		void Tsm_KopierenClick(object sender, EventArgs e)
 		{
 			tbGrund.Focus();
-			// The Grund box has to have focus first, so the sent Ctrl+C goes to it and not to the
-			// context menu.
-			SendKeys.Send("^{c}");
+			tbGrund.Copy();
 		}
 		
 		void Tsm_EinfügenClick(object sender, System.EventArgs e)
 		{
 			tbGrund.Focus();
-			SendKeys.Send("^{v}");
+			tbGrund.Paste();
 		}
 		
 		void Tsm_LadenClick(object sender, EventArgs e)

@@ -377,16 +377,14 @@ namespace Hausverwaltung
 		//-----------------------------------------------------------------------------------------
 		void Tsm_KopierenClick(object sender, System.EventArgs e)
 		{
-			// SendKeys goes to the focused control, so Grund must get the focus before the copy or
-			// paste keystroke is sent.
 			tbGrund.Focus();
-			SendKeys.Send("^{c}");
+			tbGrund.Copy();
 		}
 		//-----------------------------------------------------------------------------------------
 		void TsmeinfügenClick(object sender, System.EventArgs e)
 		{
 			tbGrund.Focus();
-			SendKeys.Send("^{v}");
+			tbGrund.Paste();
 		}
 		//-----------------------------------------------------------------------------------------
 		void TsmLadenClick(object sender, System.EventArgs e)

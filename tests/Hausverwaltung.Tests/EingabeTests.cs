@@ -77,7 +77,7 @@ namespace Hausverwaltung.Tests
 		}
 
 		[Fact]
-		public void Vorlagen_sichern_laden_uebernehmen_und_loeschen()
+		public void Vorlagen_sichern_laden_uebernehmen_und_loeschen_Grund_kopieren_und_einfuegen()
 		{
 			Ui.Run(() => {
 				MainForm mf = Starte();
@@ -98,6 +98,12 @@ namespace Hausverwaltung.Tests
 				lb.SelectedIndex = 0;
 				Assert.Equal("Dachrinne", grund.Text);
 				Assert.False(lb.Visible);
+				grund.SelectAll();
+				H.Klick(ein, "tsm_Kopieren");
+				Assert.Equal("Dachrinne", Clipboard.GetText());
+				grund.Select(grund.TextLength, 0);
+				H.Klick(ein, "tsm_Einfügen");
+				Assert.Equal("DachrinneDachrinne", grund.Text);
 
 				H.Klick(ein, "tsm_diesenEintragLöschen");
 				lb.SelectedIndex = 1;

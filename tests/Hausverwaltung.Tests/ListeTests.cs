@@ -37,7 +37,12 @@ namespace Hausverwaltung.Tests
 				fm_Bearbeiten b = H.Offen<fm_Bearbeiten>();
 				Assert.Equal("Abschlag Januar", H.F<TextBox>(b, "tbGrund").Text);
 				Assert.Equal("500", H.F<TextBox>(b, "tbMenge").Text);
-				H.F<TextBox>(b, "tbGrund").Text = "Abschlag Februar";
+				TextBox grund = H.F<TextBox>(b, "tbGrund");
+				grund.Select(0, 9);
+				H.Klick(b, "tsm_Kopieren");
+				Assert.Equal("Abschlag ", Clipboard.GetText());
+				grund.Text = "Februar";
+				H.Klick(b, "tsm_Einfügen");
 				H.F<TextBox>(b, "tbPreis").Text = "160,50";
 				H.F<TextBox>(b, "tbMenge").Text = "535";
 				H.Taste(H.F<TextBox>(b, "tbMenge"), Keys.D5);
