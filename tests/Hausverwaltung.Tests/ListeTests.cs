@@ -35,9 +35,9 @@ namespace Hausverwaltung.Tests
 				grid.Sort(grid.Columns["Preis"], System.ComponentModel.ListSortDirection.Descending);
 				H.Doppelklick(grid, 0);
 				fm_Bearbeiten b = H.Offen<fm_Bearbeiten>();
-				Assert.Equal("Abschlag Januar", H.F<TextBox>(b, "tbGrund").Text);
-				Assert.Equal("500", H.F<TextBox>(b, "tbMenge").Text);
 				TextBox grund = H.F<TextBox>(b, "tbGrund");
+				Assert.Equal("Abschlag Januar", grund.Text);
+				Assert.Equal("500", H.F<TextBox>(b, "tbMenge").Text);
 				grund.Select(0, 9);
 				H.Klick(b, "tsm_Kopieren");
 				Assert.Equal("Abschlag ", Clipboard.GetText());
