@@ -157,7 +157,12 @@ namespace Hausverwaltung {
 					// time means the user changed data in this session.
 					LWgemerkt = merkLokaleDatenbank.LastWriteTime;
 				}
-				catch { }
+				catch(Exception ex) {
+					// A failed copy leaves the local file as it was, so closing must not take it
+					// for an edited one.
+					MessageBox.Show( ex.Message );
+					LWgemerkt = new System.IO.FileInfo( Lokalfile ).LastWriteTime;
+				}
 
 				//Dauerauftrag
 				LokalfileLS = Application.StartupPath + "\\Daten\\LetzterStart.txt";
@@ -412,8 +417,10 @@ namespace Hausverwaltung {
 
 					// A line with fewer than five ':'-separated fields throws an
 					// IndexOutOfRangeException here. Nothing catches it, so it escapes to the
-					// caller, MainFormLoad.
+					// caller, MainFormLoad. Grund may itself contain ':', so it is everything
+					// between the month and the last three fields.
 					string[] tt = meineZeile.Split( new Char[] { ':' } );
+					if(tt.Length > 5) tt = new string[] { tt[ 0 ], String.Join( ":", tt, 1, tt.Length - 4 ), tt[ tt.Length - 3 ], tt[ tt.Length - 2 ], tt[ tt.Length - 1 ] };
 					s2 = tt[ 1 ];
 					string kategorie = tt[ 4 ];
 					// The category code is turned into the Typ text stored in TB1. These strings
@@ -554,8 +561,7 @@ namespace Hausverwaltung {
 						else {
 							// If the start month still lies ahead this year, neu points into that
 							// future month. vordatierung makes the first loop pass skip the
-							// insert. Note that d1 here counts months ahead, but it is still
-							// tested against n1 below.
+							// insert.
 							d1 = Convert.ToInt16( tt[ 0 ] ) - Convert.ToInt16( today.Month );
 							neu = today.AddMonths( d1 );
 							vordatierung = true;
@@ -567,9 +573,11 @@ namespace Hausverwaltung {
 						neu = neu.Date;
 					}
 
-					// Nothing is booked unless at least one full interval has passed. This check
-					// is what stops a second run in the same month from booking again.
-					if(d1 >= n1) {
+					// For a standing order with rows, nothing is booked unless at least one full
+					// interval has passed. This check is what stops a second run in the same month
+					// from booking again. A new one always runs the loop: it books the start and
+					// the intervals since then, or, dated ahead, nothing.
+					if(d1 >= n1 || ret1 == 0) {
 
 						for(int x1 = 0; x1 < anzahl; x1++) {
 
@@ -988,11 +996,10 @@ namespace Hausverwaltung {
 
 		/// <summary>
 		/// The return value is true when the key must be rejected, which suits e.Handled in a
-		/// KeyPress handler. Accepted keys are digits, backspace (8) and comma (44). A character
-		/// above 255 makes Convert.ToByte throw.
+		/// KeyPress handler. Accepted keys are digits, backspace (8) and comma (44).
 		/// </summary>
 		public bool OnlyNumeric(char Key) {
-			byte KeyValue = Convert.ToByte( Key );
+			int KeyValue = Key;
 			if((KeyValue >= 48 && KeyValue <= 57) ||
 			   (KeyValue == 8 || KeyValue == 44)) {
 				return false;
@@ -1008,7 +1015,7 @@ namespace Hausverwaltung {
 		/// space; umlauts are rejected.
 		/// </summary>
 		public bool OnlyCharacter(char Key) {
-			byte KeyValue = Convert.ToByte( Key );
+			int KeyValue = Key;
 			if((KeyValue >= 65 && KeyValue <= 90) ||
 			   (KeyValue >= 97 && KeyValue <= 122) ||
 			   (KeyValue == 8 || KeyValue == 32)) {

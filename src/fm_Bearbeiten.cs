@@ -185,12 +185,14 @@ namespace Hausverwaltung
 		
 		void TbPreisKeyUp(object sender, KeyEventArgs e)
 		{
-			if(tbPreis.Text != "" && tbMenge.Text != "")
+			double preis, menge;
+			if(Double.TryParse(tbPreis.Text, out preis) && Double.TryParse(tbMenge.Text, out menge))
 			{
 				// The unit price is price divided by quantity, parsed with the current culture.
 				// For example, 12,50 / 5 gives 2,5. A quantity of 0 gives infinity or NaN rather
-				// than an exception, because this is double division.
-				tbEinzelpreis.Text = Convert.ToString(Convert.ToDouble(tbPreis.Text)/Convert.ToDouble(tbMenge.Text));
+				// than an exception, because this is double division. A box that holds no number
+				// (empty, a lone comma) clears it.
+				tbEinzelpreis.Text = Convert.ToString(preis/menge);
 			}
 			else tbEinzelpreis.Text = "";
 		}
@@ -201,9 +203,10 @@ namespace Hausverwaltung
 		
 		void TbMengeKeyUp(object sender, KeyEventArgs e)
 		{
-			if(tbPreis.Text != "" && tbMenge.Text != "")
+			double preis, menge;
+			if(Double.TryParse(tbPreis.Text, out preis) && Double.TryParse(tbMenge.Text, out menge))
 			{
-				tbEinzelpreis.Text = Convert.ToString(Convert.ToDouble(tbPreis.Text)/Convert.ToDouble(tbMenge.Text));
+				tbEinzelpreis.Text = Convert.ToString(preis/menge);
 			}
 			else tbEinzelpreis.Text = "";
 		}
@@ -282,7 +285,7 @@ namespace Hausverwaltung
 				tbGrund.Focus();
 				return;
 			}
-			if(tbPreis.Text == "")
+			if(!Double.TryParse(tbPreis.Text, out _))
 			{
 				MessageBox.Show("Preis noch nicht angegeben !","Info",MessageBoxButtons.OK,MessageBoxIcon.Information);
 				tbPreis.Focus();
@@ -292,7 +295,7 @@ namespace Hausverwaltung
 			// in getemp, or by AlleSpalten in formload.
 			if(tbMenge.Visible)
 			{
-				if(tbMenge.Text == "")
+				if(!Double.TryParse(tbMenge.Text, out _))
 				{
 					MessageBox.Show("Menge noch nicht angegeben !","Info",MessageBoxButtons.OK,MessageBoxIcon.Information);
 					tbMenge.Focus();
@@ -357,7 +360,7 @@ namespace Hausverwaltung
 		void Tsm_SichernClick(object sender, EventArgs e)
 		{
 			string row="";
-			lB1.Items.Add(tbGrund.Text);
+			if(tbGrund.Text != "") lB1.Items.Add(tbGrund.Text);
 			if(!Directory.Exists(DatenPfad))
 			{
 				Directory.CreateDirectory(DatenPfad);
@@ -368,8 +371,8 @@ namespace Hausverwaltung
 				File.Delete(DatenPfad+"\\Vorgaben.txt");
 			}
 			// The old file was deleted above, so appending here writes the whole list box fresh.
-			// The current Grund text is added as a new template even if it is empty or already in
-			// the list.
+			// The current Grund text is added as a new template even if it is already in the list;
+			// an empty one is not, since loading stops at the first empty line.
 			StreamWriter sw = new StreamWriter(DatenPfad+"\\Vorgaben.txt",true);
 			for(int i=1;i<=anzahl; i++)
 			{

@@ -63,8 +63,8 @@ namespace Hausverwaltung {
                     strw.WriteLine(d);
                 }
                 strw.Close();
+                reset();
             }
-            reset();
         }
 
         void BtnÄndernClick(object sender, EventArgs e) {
@@ -144,10 +144,12 @@ namespace Hausverwaltung {
             if (löschen == false) {
                 string output = LB1.SelectedItem.ToString();
                 string str = output;
-                // Items are stored as "month:reason:price:interval:type" and split on ':', so a
-                // reason containing ':' shifts the fields and breaks this parse; a multiline
-                // reason also breaks the file, since each item is written as one line.
+                // Items are stored as "month:reason:price:interval:type" and split on ':'. A
+                // reason may itself contain ':', so it is everything between the month and the
+                // last three fields. A multiline reason breaks the file, since each item is
+                // written as one line.
                 string[] subs = str.Split(':');
+                if (subs.Length > 5) subs = new string[] { subs[0], String.Join(":", subs, 1, subs.Length - 4), subs[subs.Length - 3], subs[subs.Length - 2], subs[subs.Length - 1] };
 
                 cBMonat.SelectedIndex = Convert.ToInt16(subs[0]);
                 tbGrund.Text = subs[1];
@@ -177,8 +179,9 @@ namespace Hausverwaltung {
         }
 
         public bool Daten_prüfen() {
-            // Index 0 is the "????" placeholder in each combo box, so it counts as missing.
-            if (cBMonat.SelectedIndex > 0 && tbGrund.Text != "" && tbPreis.Text != "" && cBoft.SelectedIndex > 0 && cBTyp.SelectedIndex > 0) {
+            // Index 0 is the "????" placeholder in each combo box, so it counts as missing. A
+            // price that is no number (a lone comma) counts as missing too.
+            if (cBMonat.SelectedIndex > 0 && tbGrund.Text != "" && Double.TryParse(tbPreis.Text, out _) && cBoft.SelectedIndex > 0 && cBTyp.SelectedIndex > 0) {
                 return true;
             } else {
                 MessageBox.Show("Es fehlen Daten !", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error);

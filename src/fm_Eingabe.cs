@@ -108,7 +108,7 @@ namespace Hausverwaltung
 		// PKeypress-----------------------------------------------------------------------------
 		public Boolean OnlyNumeric(Char Key)
 		{
-			Byte myKey = Convert.ToByte(Key);
+			int myKey = Key;
 			// Accepted keys are digits 48–57, backspace (8) and comma (44), so the decimal
 			// separator is a comma. Returning true marks the key as handled, which suppresses it.
 			if ((myKey < 48 || myKey > 57) && myKey != 8 && myKey != 44)
@@ -125,7 +125,7 @@ namespace Hausverwaltung
 		// PKeypress-----------------------------------------------------------------------------
 		public Boolean OnlyCharacter(Char Key)
 		{
-			Byte myKey = Convert.ToByte(Key);
+			int myKey = Key;
 			// Accepted keys are ASCII letters A–Z and a–z, backspace (8) and space (32).
 			if ((myKey < 65 || myKey > 90) && (myKey < 97 || myKey > 122) && myKey != 8 && myKey != 32)
 			{
@@ -209,16 +209,18 @@ namespace Hausverwaltung
 		//------------------------------------------------------------------------------------
 		void TbPreisKeyUp(object sender, KeyEventArgs e)
 		{
-			if (tbPreis.Text != "" && tbMenge.Text != "")
+			double preis, menge;
+			if (Double.TryParse(tbPreis.Text, out preis) && Double.TryParse(tbMenge.Text, out menge))
 			{
 				// The unit price is Preis divided by Menge, parsed in the current culture. For
 				// example, 150,00 for 200 litres gives 0,75. It is recomputed on every key release
 				// in either box.
-				tbEinzelpreis.Text = Convert.ToString(Convert.ToDouble(tbPreis.Text)/Convert.ToDouble(tbMenge.Text));
+				tbEinzelpreis.Text = Convert.ToString(preis/menge);
 			}
 			else
 			{
-				// If either box is empty, the unit price is cleared rather than left stale.
+				// If either box is empty or holds no number yet (a lone comma), the unit price is
+				// cleared rather than left stale.
 				tbEinzelpreis.Text = "";
 			}
 		}
@@ -231,9 +233,10 @@ namespace Hausverwaltung
 		//------------------------------------------------------------------------------------
 		void TbMengeKeyUp(object sender, KeyEventArgs e)
 		{
-			if (tbPreis.Text != "" && tbMenge.Text != "")
+			double preis, menge;
+			if (Double.TryParse(tbPreis.Text, out preis) && Double.TryParse(tbMenge.Text, out menge))
 			{
-				tbEinzelpreis.Text = Convert.ToString(Convert.ToDouble(tbPreis.Text)/Convert.ToDouble(tbMenge.Text));
+				tbEinzelpreis.Text = Convert.ToString(preis/menge);
 			}
 			else
 			{
@@ -286,12 +289,12 @@ namespace Hausverwaltung
 				tbGrund.Focus();
 				return;
 			}
-			if (tbPreis.Text == "") {
+			if (!Double.TryParse(tbPreis.Text, out _)) {
 				MessageBox.Show("Preis noch nicht angegeben !", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				tbPreis.Focus();
 				return;
 			}
-			if (tbMenge.Visible == true && tbMenge.Text == "") {
+			if (tbMenge.Visible == true && !Double.TryParse(tbMenge.Text, out _)) {
 				MessageBox.Show("Menge noch nicht angegeben !", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
 				tbMenge.Focus();
 				return;
@@ -397,8 +400,8 @@ namespace Hausverwaltung
 			MainForm mf = Application.OpenForms[0] as MainForm;
 			if(mf==null) return;
 			// The current reason text is added as a new template even if it is already in the
-			// list.
-			lB1.Items.Add(tbGrund.Text);
+			// list. An empty one is not, since loading stops at the first empty line.
+			if (tbGrund.Text != "") lB1.Items.Add(tbGrund.Text);
 			if (!System.IO.Directory.Exists(mf.DatenPfad)) {
 				System.IO.Directory.CreateDirectory(mf.DatenPfad);
 			}

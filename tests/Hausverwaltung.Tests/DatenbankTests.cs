@@ -97,6 +97,24 @@ namespace Hausverwaltung.Tests
 		}
 
 		[Fact]
+		public void Misslungene_Uebernahme_der_Serverdatenbank_wird_gemeldet_und_beim_Schliessen_nicht_hochgeladen()
+		{
+			ServerEinstellen(DateTime.Now.AddHours(1));
+			byte[] server = File.ReadAllBytes(Server);
+			Ui.Run(() => {
+				using (Dialoge d = new Dialoge("Yes", "OK")) {
+					MainForm mf;
+					using (File.Open(Db, FileMode.Open, FileAccess.ReadWrite, FileShare.None)) mf = Starte();
+					Assert.Equal(2, d.Meldungen.Count);
+					mf.Close();
+					Assert.Equal(2, d.Meldungen.Count);
+				}
+			});
+			Assert.Equal(0, Zeilen());
+			Assert.Equal(server, File.ReadAllBytes(Server));
+		}
+
+		[Fact]
 		public void Beim_Schliessen_gehen_LetzterStart_und_nach_Ja_die_geaenderte_Datenbank_auf_den_Server()
 		{
 			ServerEinstellen(DateTime.Now.AddHours(-1));

@@ -37,19 +37,31 @@ namespace Hausverwaltung.Tests
 		}
 
 		[Fact]
-		public void Eingabe_ohne_Grund_Preis_oder_Menge_meldet_es_und_speichert_nichts()
+		public void Eingabe_ohne_Grund_Preis_oder_Menge_oder_mit_Komma_allein_meldet_es_und_speichert_nichts()
 		{
 			Ui.Run(() => {
 				MainForm mf = Starte();
 				H.Klick(mf, "Button9");
 				fm_Eingabe ein = H.Offen<fm_Eingabe>();
-				using (Dialoge d = new Dialoge("OK", "OK", "OK")) {
+				TextBox preis = H.F<TextBox>(ein, "tbPreis");
+				TextBox menge = H.F<TextBox>(ein, "tbMenge");
+				using (Dialoge d = new Dialoge("OK", "OK", "OK", "OK", "OK")) {
 					H.Klick(ein, "btnÜbernahme");
 					H.F<TextBox>(ein, "tbGrund").Text = "Abschlag";
 					H.Klick(ein, "btnÜbernahme");
-					H.F<TextBox>(ein, "tbPreis").Text = "80";
+					menge.Text = "100";
+					preis.Text = ",";
+					H.Taste(preis, Keys.Oemcomma);
+					Assert.Equal("", H.F<TextBox>(ein, "tbEinzelpreis").Text);
 					H.Klick(ein, "btnÜbernahme");
-					Assert.Equal(new[] { "Grund noch nicht angegeben !", "Preis noch nicht angegeben !", "Menge noch nicht angegeben !" }, d.Meldungen);
+					preis.Text = "80";
+					menge.Text = "";
+					H.Klick(ein, "btnÜbernahme");
+					menge.Text = ",";
+					H.Taste(menge, Keys.Oemcomma);
+					H.Klick(ein, "btnÜbernahme");
+					Assert.Equal(new[] { "Grund noch nicht angegeben !", "Preis noch nicht angegeben !", "Preis noch nicht angegeben !",
+						"Menge noch nicht angegeben !", "Menge noch nicht angegeben !" }, d.Meldungen);
 				}
 			});
 			Assert.Empty(Tabelle("select * from TB1").Rows);
@@ -63,9 +75,10 @@ namespace Hausverwaltung.Tests
 				H.Klick(mf, "button29");
 				fm_Eingabe ein = H.Offen<fm_Eingabe>();
 				Assert.False(H.F<TextBox>(ein, "tbMenge").Visible);
-				using (Dialoge d = new Dialoge("OK")) {
+				using (Dialoge d = new Dialoge("OK", "OK")) {
 					Assert.True(ein.OnlyNumeric('x'));
-					Assert.Equal(new[] { "Nur Zahlen erlaubt" }, d.Meldungen);
+					Assert.True(ein.OnlyNumeric('€'));
+					Assert.Equal(new[] { "Nur Zahlen erlaubt", "Nur Zahlen erlaubt" }, d.Meldungen);
 				}
 				Assert.False(ein.OnlyNumeric(','));
 				H.F<DateTimePicker>(ein, "DateTimePicker1").Value = new DateTime(2024, 7, 1);

@@ -83,21 +83,33 @@ namespace Hausverwaltung.Tests
 		}
 
 		[Fact]
-		public void Bearbeiten_ohne_Grund_meldet_es_und_aendert_nichts()
+		public void Bearbeiten_ohne_Grund_oder_mit_Komma_allein_als_Preis_oder_Menge_meldet_es_und_aendert_nichts()
 		{
-			Zeile("Reparatur", new DateTime(2024, 1, 1), "Dach", 1000);
+			Zeile("Strom", new DateTime(2024, 1, 1), "Dach", 1000, "KWh", 500);
 			Ui.Run(() => {
-				fm_Bearbeiten b = Bearbeite("Button4", "Dach");
+				fm_Bearbeiten b = Bearbeite("Button10", "Dach");
+				TextBox preis = H.F<TextBox>(b, "tbPreis");
+				TextBox menge = H.F<TextBox>(b, "tbMenge");
 				H.F<TextBox>(b, "tbGrund").Text = "";
-				using (Dialoge d = new Dialoge("OK")) {
+				using (Dialoge d = new Dialoge("OK", "OK", "OK")) {
 					H.Klick(b, "btnÜbernahme");
-					Assert.Equal(new[] { "Grund noch nicht angegeben !" }, d.Meldungen);
+					H.F<TextBox>(b, "tbGrund").Text = "Dach";
+					preis.Text = ",";
+					H.Taste(preis, Keys.Oemcomma);
+					Assert.Equal("", H.F<TextBox>(b, "tbEinzelpreis").Text);
+					H.Klick(b, "btnÜbernahme");
+					preis.Text = "900";
+					menge.Text = ",,";
+					H.Taste(menge, Keys.Oemcomma);
+					Assert.Equal("", H.F<TextBox>(b, "tbEinzelpreis").Text);
+					H.Klick(b, "btnÜbernahme");
+					Assert.Equal(new[] { "Grund noch nicht angegeben !", "Preis noch nicht angegeben !", "Menge noch nicht angegeben !" }, d.Meldungen);
 				}
 				Assert.True(b.Visible);
 				H.Klick(b, "btnAbbruch");
 				Assert.True(H.Offen<fm_Liste>().Visible);
 			});
-			Assert.Equal("Dach", Tabelle("select Grund from TB1").Rows[0][0]);
+			Assert.Equal(new object[] { "Dach", 1000.0, 500.0 }, Tabelle("select Grund,Preis,KWh from TB1").Rows[0].ItemArray);
 		}
 	}
 }
