@@ -417,10 +417,8 @@ namespace Hausverwaltung {
 
 					// A line with fewer than five ':'-separated fields throws an
 					// IndexOutOfRangeException here. Nothing catches it, so it escapes to the
-					// caller, MainFormLoad. Grund may itself contain ':', so it is everything
-					// between the month and the last three fields.
-					string[] tt = meineZeile.Split( new Char[] { ':' } );
-					if(tt.Length > 5) tt = new string[] { tt[ 0 ], String.Join( ":", tt, 1, tt.Length - 4 ), tt[ tt.Length - 3 ], tt[ tt.Length - 2 ], tt[ tt.Length - 1 ] };
+					// caller, MainFormLoad. The dialog that writes the lines also splits them.
+					string[] tt = fm_Dauerauftrag.Felder( meineZeile );
 					s2 = tt[ 1 ];
 					string kategorie = tt[ 4 ];
 					// The category code is turned into the Typ text stored in TB1. These strings

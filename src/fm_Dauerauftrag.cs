@@ -144,12 +144,8 @@ namespace Hausverwaltung {
             if (löschen == false) {
                 string output = LB1.SelectedItem.ToString();
                 string str = output;
-                // Items are stored as "month:reason:price:interval:type" and split on ':'. A
-                // reason may itself contain ':', so it is everything between the month and the
-                // last three fields. A multiline reason breaks the file, since each item is
-                // written as one line.
-                string[] subs = str.Split(':');
-                if (subs.Length > 5) subs = new string[] { subs[0], String.Join(":", subs, 1, subs.Length - 4), subs[subs.Length - 3], subs[subs.Length - 2], subs[subs.Length - 1] };
+                // A multiline reason breaks the file, since each item is written as one line.
+                string[] subs = Felder(str);
 
                 cBMonat.SelectedIndex = Convert.ToInt16(subs[0]);
                 tbGrund.Text = subs[1];
@@ -160,6 +156,16 @@ namespace Hausverwaltung {
                 btnÄndern.Enabled = true;
                 btnLöschen.Enabled = true;
             }
+        }
+
+        /// <summary>
+        /// Splits a stored item "month:reason:price:interval:type" on ':'. The reason may itself
+        /// contain ':', so it is everything between the month and the last three fields.
+        /// </summary>
+        public static string[] Felder(string zeile) {
+            string[] subs = zeile.Split(':');
+            if (subs.Length > 5) subs = new string[] { subs[0], String.Join(":", subs, 1, subs.Length - 4), subs[subs.Length - 3], subs[subs.Length - 2], subs[subs.Length - 1] };
+            return subs;
         }
 
         void TbPreisKeyPress(object sender, KeyPressEventArgs e) {
