@@ -35,7 +35,7 @@ namespace Hausverwaltung {
 
 		public System.Data.OleDb.OleDbConnection con = new System.Data.OleDb.OleDbConnection("Provider=Microsoft.Jet.OLEDB.4.0;Data Source="+Application.StartupPath+"\\Haus.mdb");
 		OleDbDataAdapter dad = new OleDbDataAdapter();
-		public OleDbCommand dadDauer = new OleDbCommand();
+		public OleDbCommand cmdDauer = new OleDbCommand();
 		OleDbDataAdapter dadCh = new OleDbDataAdapter();
 		DataSet ds = new DataSet();
 		DataSet dsDauer = new DataSet();
@@ -388,17 +388,14 @@ namespace Hausverwaltung {
 		/// </summary>
 		void Daueraufträge_prüfen() {
 
-			int d1;
-			int k1;
-			int n1;
+			int monate;
+			int monatsdifferenz;
+			int intervall;
 			int anzahl;
-			string s1 = "0";
-			string s2;
-			string s3;
-			string s4 = "";
+			string buchungsTyp = "0";
+			string grund;
+			string auswahl;
 			DateTime today;
-			DateTime heute;
-			DateTime letzteBuchung;
 			DateTime neu;
 			bool vordatierung = false;
 			bool gebucht = false;
@@ -418,13 +415,13 @@ namespace Hausverwaltung {
 					// A line with fewer than five ':'-separated fields throws an
 					// IndexOutOfRangeException here. Nothing catches it, so it escapes to the
 					// caller, MainFormLoad. The dialog that writes the lines also splits them.
-					string[] tt = fm_Dauerauftrag.Felder( meineZeile );
-					s2 = tt[ 1 ];
-					string kategorie = tt[ 4 ];
+					string[] felder = fm_Dauerauftrag.Felder( meineZeile );
+					grund = felder[ 1 ];
+					string kategorie = felder[ 4 ];
 					// The category code is turned into the Typ text stored in TB1. These strings
 					// must match the Typ values used by the entry forms, because the COUNT and MAX
-					// queries below match on Typ. An unknown code leaves s1 at its value from the
-					// previous line, or "0" on the first line.
+					// queries below match on Typ. An unknown code leaves buchungsTyp at its value from
+					// the previous line, or "0" on the first line.
 					switch(kategorie) {
 						case "???":
 							MessageBox.Show( "Kein Monat ausgewählt !", "Fehler", MessageBoxButtons.OK, MessageBoxIcon.Error );
@@ -432,136 +429,133 @@ namespace Hausverwaltung {
 
 						//Abwasser
 						case "1":
-							s1 = "Abwasser";
+							buchungsTyp = "Abwasser";
 							break;
 						//AbwasserStrom
 						case "2":
-							s1 = "Abwasserstrom";
+							buchungsTyp = "Abwasserstrom";
 							break;
 						//Esse
 						case "3":
-							s1 = "Esse";
+							buchungsTyp = "Esse";
 							break;
 						//Grundsteuer
 						case "4":
-							s1 = "Grundsteuer";
+							buchungsTyp = "Grundsteuer";
 							break;
 						//Inspektion
 						case "5":
-							s1 = "Inspektion";
+							buchungsTyp = "Inspektion";
 							break;
 						//Müll
 						case "6":
-							s1 = "Müll";
+							buchungsTyp = "Müll";
 							break;
 						//Öel
 						case "7":
-							s1 = "Öel";
+							buchungsTyp = "Öel";
 							break;
 						//Rechnung
 						case "8":
-							s1 = "Rechnung";
+							buchungsTyp = "Rechnung";
 							break;
 						//Reparatur
 						case "9":
-							s1 = "Reparatur";
+							buchungsTyp = "Reparatur";
 							break;
 						//strom
 						case "10":
-							s1 = "Strom";
+							buchungsTyp = "Strom";
 							break;
 						//Telefon
 						case "11":
-							s1 = "Telefon";
+							buchungsTyp = "Telefon";
 							break;
 						//TV
 						case "12":
-							s1 = "TV";
+							buchungsTyp = "TV";
 							break;
 						//Versicherung
 						case "13":
-							s1 = "Versicherung";
+							buchungsTyp = "Versicherung";
 							break;
 						//wasser
 						case "14":
-							s1 = "Wasser";
+							buchungsTyp = "Wasser";
 							break;
 
 					}
 
-					// n1 is the booking interval in months. It is the divisor in d1 / n1, so a 0
-					// here throws a DivideByZeroException.
-					n1 = Convert.ToInt16( tt[ 3 ] );
+					// intervall is the booking interval in months. It is the divisor in
+					// monate / intervall, so a 0 here throws a DivideByZeroException.
+					intervall = Convert.ToInt16( felder[ 3 ] );
 
 					SQLText = "Datum";
 					// The standing order counts as already started if at least one row with the
 					// same Typ and Grund exists. That decides whether the catch-up count is based
 					// on the last booking or on the start month.
-					dadDauer = new System.Data.OleDb.OleDbCommand( "select COUNT(*) from TB1 WHERE Typ = ? AND Grund = ?", con );
-					dadDauer.Parameters.AddWithValue( "?", s1 );
-					dadDauer.Parameters.AddWithValue( "?", s2 );
+					cmdDauer = new System.Data.OleDb.OleDbCommand( "select COUNT(*) from TB1 WHERE Typ = ? AND Grund = ?", con );
+					cmdDauer.Parameters.AddWithValue( "?", buchungsTyp );
+					cmdDauer.Parameters.AddWithValue( "?", grund );
 					con.Open();
-					int ret1 = Convert.ToInt32( dadDauer.ExecuteScalar() );
+					int vorhanden = Convert.ToInt32( cmdDauer.ExecuteScalar() );
 					con.Close();
 					today = DateTime.Now;
-					int mo = Convert.ToInt16( today.Month );
-					if(ret1 != 0) {
+					if(vorhanden != 0) {
 						con.Open();
-						dadDauer = new System.Data.OleDb.OleDbCommand( "select MAX(Datum) from TB1 WHERE Typ = ? AND Grund = ?", con );
-						dadDauer.Parameters.AddWithValue( "?", s1 );
-						dadDauer.Parameters.AddWithValue( "?", s2 );
-						DateTime letztesBuchungsdatum = Convert.ToDateTime( dadDauer.ExecuteScalar() );
-						letzteBuchung = Convert.ToDateTime( letztesBuchungsdatum );
-						int mo1 = Convert.ToInt16( letzteBuchung.Month );
+						cmdDauer = new System.Data.OleDb.OleDbCommand( "select MAX(Datum) from TB1 WHERE Typ = ? AND Grund = ?", con );
+						cmdDauer.Parameters.AddWithValue( "?", buchungsTyp );
+						cmdDauer.Parameters.AddWithValue( "?", grund );
+						DateTime letztesBuchungsdatum = Convert.ToDateTime( cmdDauer.ExecuteScalar() );
 						neu = letztesBuchungsdatum;
 						con.Close();
 						DateTime jetzt = DateTime.Now;
-						// d1 is the number of whole calendar months since the last booking; the
-						// day of the month is ignored. Example: last booking 15 Nov 2023, today 3
-						// Feb 2024. k1 = 2 - 11 = -9, jahre = 1, so d1 = 12*1 - 9 = 3.
-						k1 = jetzt.Month - letztesBuchungsdatum.Month;
-						DateTime jetzt2 = DateTime.Now;
-						int jahre = jetzt2.Year - letztesBuchungsdatum.Year;
-						d1 = (12 * jahre) + k1;
+						// monate is the number of whole calendar months since the last booking;
+						// the day of the month is ignored. Example: last booking 15 Nov 2023,
+						// today 3 Feb 2024. monatsdifferenz = 2 - 11 = -9, jahre = 1, so
+						// monate = 12*1 - 9 = 3.
+						monatsdifferenz = jetzt.Month - letztesBuchungsdatum.Month;
+						int jahre = jetzt.Year - letztesBuchungsdatum.Year;
+						monate = (12 * jahre) + monatsdifferenz;
 
 
 						today = DateTime.Now;
 
-						// anzahl is the number of missed intervals. With d1 = 3 and n1 = 1 that is
-						// 3 bookings; with n1 = 2 it is 1. Integer division drops a partial
-						// interval.
-						anzahl = d1 / n1;
+						// anzahl is the number of missed intervals. With monate = 3 and
+						// intervall = 1 that is 3 bookings; with intervall = 2 it is 1. Integer
+						// division drops a partial interval.
+						anzahl = monate / intervall;
 						SQLText = "Datum,Jahr,Grund,Preis,Typ";
 
-						s3 = "select " + SQLText + " from TB1 WHERE Typ = ? AND Grund = ?";
+						auswahl = "select " + SQLText + " from TB1 WHERE Typ = ? AND Grund = ?";
 						// The first new booking falls one interval after the last booked date.
 						// Each pass of the loop then adds another interval.
-						neu = neu.AddMonths( n1 );
+						neu = neu.AddMonths( intervall );
 
 					}
 					else {
 						SQLText = "Datum,Jahr,Grund,Preis,Typ";
 
-						s3 = "select " + SQLText + " from TB1 WHERE Typ = ?";
+						auswahl = "select " + SQLText + " from TB1 WHERE Typ = ?";
 
 						// This branch handles a standing order with no rows yet. If the start
 						// month has already been reached this year, the first date is moved back
 						// to that month (same day as today). One booking is added for the start,
 						// plus one per full interval since then. Example: start month 3, today in
-						// month 7, n1 = 2. d1 = 4, so anzahl = 4/2 + 1 = 3, dated months 3, 5 and
-						// 7.
-						if(today.Month >= Convert.ToInt16( tt[ 0 ] )) {
-							d1 = Convert.ToInt16( today.Month ) - Convert.ToInt16( tt[ 0 ] );
-							neu = today.AddMonths( -d1 );
-							anzahl = d1 / n1;
+						// month 7, intervall = 2. monate = 4, so anzahl = 4/2 + 1 = 3, dated
+						// months 3, 5 and 7.
+						if(today.Month >= Convert.ToInt16( felder[ 0 ] )) {
+							monate = today.Month - Convert.ToInt16( felder[ 0 ] );
+							neu = today.AddMonths( -monate );
+							anzahl = monate / intervall;
 							anzahl = anzahl + 1;
 						}
 						else {
 							// If the start month still lies ahead this year, neu points into that
 							// future month. vordatierung makes the first loop pass skip the
 							// insert.
-							d1 = Convert.ToInt16( tt[ 0 ] ) - Convert.ToInt16( today.Month );
-							neu = today.AddMonths( d1 );
+							monate = Convert.ToInt16( felder[ 0 ] ) - today.Month;
+							neu = today.AddMonths( monate );
 							vordatierung = true;
 							anzahl = 1;
 
@@ -575,17 +569,17 @@ namespace Hausverwaltung {
 					// interval has passed. This check is what stops a second run in the same month
 					// from booking again. A new one always runs the loop: it books the start and
 					// the intervals since then, or, dated ahead, nothing.
-					if(d1 >= n1 || ret1 == 0) {
+					if(monate >= intervall || vorhanden == 0) {
 
 						for(int x1 = 0; x1 < anzahl; x1++) {
 
-							// The adapter's select needs the same parameter order as s3 (Typ, then
-							// Grund only when rows exist). OleDbCommandBuilder derives the INSERT
+							// The adapter's select needs the same parameter order as auswahl (Typ,
+							// then Grund only when rows exist). OleDbCommandBuilder derives the INSERT
 							// from that select, so the select must name the columns being written.
-							OleDbDataAdapter oda = new OleDbDataAdapter( s3, con );
-							oda.SelectCommand.Parameters.AddWithValue( "?", s1 );
-							if(ret1 != 0) {
-								oda.SelectCommand.Parameters.AddWithValue( "?", s2 );
+							OleDbDataAdapter oda = new OleDbDataAdapter( auswahl, con );
+							oda.SelectCommand.Parameters.AddWithValue( "?", buchungsTyp );
+							if(vorhanden != 0) {
+								oda.SelectCommand.Parameters.AddWithValue( "?", grund );
 							}
 							OleDbCommandBuilder ocbs = new OleDbCommandBuilder( oda );
 
@@ -603,10 +597,10 @@ namespace Hausverwaltung {
 								// reordering these assignments too.
 								r[ 0 ] = neu;
 								r[ 1 ] = neu.Year;
-								r[ 2 ] = tt[ 1 ];
-								r[ 3 ] = tt[ 2 ];
-								r[ 4 ] = s1;
-								string mldg = "Neuen Datensatz automatisch zu " + s1 + " hinzugefügt! " + Environment.NewLine + neu + Environment.NewLine + neu.Year + Environment.NewLine + tt[ 1 ] + Environment.NewLine + tt[ 2 ] + Environment.NewLine + s1;
+								r[ 2 ] = felder[ 1 ];
+								r[ 3 ] = felder[ 2 ];
+								r[ 4 ] = buchungsTyp;
+								string mldg = "Neuen Datensatz automatisch zu " + buchungsTyp + " hinzugefügt! " + Environment.NewLine + neu + Environment.NewLine + neu.Year + Environment.NewLine + felder[ 1 ] + Environment.NewLine + felder[ 2 ] + Environment.NewLine + buchungsTyp;
 								t.Rows.Add( r );
 								oda.Update( dsDauer, "Dauer" );
 
@@ -616,7 +610,7 @@ namespace Hausverwaltung {
 							// vordatierung only ever suppresses the first pass. The date still
 							// advances by one interval so that later passes continue from there.
 							vordatierung = false;
-							neu = neu.AddMonths( n1 );
+							neu = neu.AddMonths( intervall );
 
 						}
 
