@@ -15,8 +15,8 @@ namespace Hausverwaltung {
 		public string User;
 		public string BenutzerName;
 		public string RechnerName;
-		public string r6;
-		public string r7;
+		public string Menge;
+		public string EPreis;
 		public string DBPfad;
 		public string ServerFile;
 		public string Lokalfile;
@@ -171,12 +171,12 @@ namespace Hausverwaltung {
 
 				if(System.IO.File.Exists( ServerFile )) {
 					try {
-						System.IO.FileInfo l2 = new System.IO.FileInfo( LokalfileLS );
-						System.IO.FileInfo s2 = new System.IO.FileInfo( ServerfileLS );
-						LW = l2.LastWriteTime;
-						FW = s2.LastWriteTime;
-						Serverpfad = s2.Directory.ToString();
-						Lokalpfad = l2.Directory.ToString();
+						System.IO.FileInfo LokaleDateiLS = new System.IO.FileInfo( LokalfileLS );
+						System.IO.FileInfo ServerDateiLS = new System.IO.FileInfo( ServerfileLS );
+						LW = LokaleDateiLS.LastWriteTime;
+						FW = ServerDateiLS.LastWriteTime;
+						Serverpfad = ServerDateiLS.Directory.ToString();
+						Lokalpfad = LokaleDateiLS.Directory.ToString();
 
 						// LetzterStart.txt is taken from the server without asking whenever the
 						// server copy is newer. The local copy is kept as LetzterStart.backup.
@@ -322,8 +322,7 @@ namespace Hausverwaltung {
 				// A changed local database is offered for upload only if its write time is later
 				// than the time remembered at start. The server file is backed up to Haus.backup
 				// in its own folder before being overwritten.
-				DateTime lwA = new DateTime( 0000 );
-				lwA = merkLokaleDatenbank.LastWriteTime;
+				DateTime lwA = merkLokaleDatenbank.LastWriteTime;
 				if(LWgemerkt < lwA) {
 					WriteLog( "- DB loal bearbeitet Alt: " + LW + " Neu vom: " + lwA + " -" );
 					result = MessageBox.Show( "Datenbank geändert ! Neuere Datenbank auf eingestellten Server speichern ?", "Frage", MessageBoxButtons.YesNo, MessageBoxIcon.Question );
@@ -685,9 +684,9 @@ namespace Hausverwaltung {
 		/// </summary>
 		public void Abfrage() {
 			int Jahr = 0;
-			string crit0 = "";
-			string crit1 = "";
-			string crit2 = "";
+			string spalten = "";
+			string summe = "";
+			string einheit = "";
 			OleDbCommand cmd1;
 			OleDbCommand cmd2 = new OleDbCommand();
 			ds.Clear();
@@ -696,8 +695,8 @@ namespace Hausverwaltung {
 			ds1.Reset();
 			ds2.Clear();
 			ds2.Reset();
-			r6 = "";
-			r7 = "";
+			Menge = "";
+			EPreis = "";
 			tbMenge.Text = "???";
 
 			typ = this.cbTyp.SelectedItem.ToString();
@@ -708,80 +707,80 @@ namespace Hausverwaltung {
 			if(cbJahr.SelectedIndex != 0) {
 				Jahr = Convert.ToInt16( cbJahr.SelectedItem.ToString() );
 			}
-			// r6 non-empty marks the types that have a quantity column; only for those is tbMenge
-			// filled. crit1 holds the SUM expression and crit2 the unit suffix.
+			// Menge non-empty marks the types that have a quantity column; only for those is tbMenge
+			// filled. summe holds the SUM expression and einheit the unit suffix.
 			switch(typ) {
 				case "Alles":
-					crit0 = "Datum,Grund,Preis,Kubikmeter,Kubikmeterpreis,KWh,KWhPreis,Liter,Literpreis,Typ";
+					spalten = "Datum,Grund,Preis,Kubikmeter,Kubikmeterpreis,KWh,KWhPreis,Liter,Literpreis,Typ";
 					break;
 
 				case "Abwasser":
-					crit0 = "Datum,Grund,Preis,Kubikmeter,Kubikmeterpreis,Typ";
-					r6 = "Kubikmeter";
-					r7 = "Kubikmeterpreis";
-					crit1 = "SUM(Kubikmeter)";
-					crit2 = " m3";
+					spalten = "Datum,Grund,Preis,Kubikmeter,Kubikmeterpreis,Typ";
+					Menge = "Kubikmeter";
+					EPreis = "Kubikmeterpreis";
+					summe = "SUM(Kubikmeter)";
+					einheit = " m3";
 					break;
 				case "Abwasserstrom":
-					crit0 = "Datum,Grund,Preis,KWh,KWhPreis,Typ";
-					r6 = "KWh";
-					r7 = "KWhPreis";
-					crit1 = "SUM(KWh)";
-					crit2 = " kWh";
+					spalten = "Datum,Grund,Preis,KWh,KWhPreis,Typ";
+					Menge = "KWh";
+					EPreis = "KWhPreis";
+					summe = "SUM(KWh)";
+					einheit = " kWh";
 					break;
 				case "Urlaub":
 				case "Esse":
-					crit0 = "Datum,Grund,Preis,Typ";
+					spalten = "Datum,Grund,Preis,Typ";
 					break;
 				case "Grundsteuer":
-					crit0 = "Datum,Grund,Preis,Typ";
+					spalten = "Datum,Grund,Preis,Typ";
 					break;
 				case "Inspektion":
-					crit0 = "Datum,Grund,Preis,Typ";
+					spalten = "Datum,Grund,Preis,Typ";
 					break;
 				case "Müll":
-					crit0 = "Datum,Grund,Preis,Typ";
+					spalten = "Datum,Grund,Preis,Typ";
 					break;
 				case "Öel":
-					crit0 = "Datum,Grund,Preis,Liter,Literpreis,Typ";
-					r6 = "Liter";
-					r7 = "Literpreis";
-					crit1 = "SUM(Liter)";
-					crit2 = " l";
+					spalten = "Datum,Grund,Preis,Liter,Literpreis,Typ";
+					Menge = "Liter";
+					EPreis = "Literpreis";
+					summe = "SUM(Liter)";
+					einheit = " l";
 					break;
 				case "Rechnung":
-					crit0 = "Datum,Grund,Preis,Typ";
-					crit1 = "SUM(Preis)";
+					spalten = "Datum,Grund,Preis,Typ";
+					summe = "SUM(Preis)";
 					break;
 				case "Reparatur":
-					crit0 = "Datum,Grund,Preis,Typ";
-					crit1 = "SUM(Preis)";
+					spalten = "Datum,Grund,Preis,Typ";
+					summe = "SUM(Preis)";
 					break;
 				case "Strom":
-					crit0 = "Datum,Grund,Preis,KWh,KWhPreis,Typ";
-					r6 = "KWh";
-					r7 = "KWhPreis";
-					crit1 = "SUM(KWh)";
-					crit2 = " kWh";
+					spalten = "Datum,Grund,Preis,KWh,KWhPreis,Typ";
+					Menge = "KWh";
+					EPreis = "KWhPreis";
+					summe = "SUM(KWh)";
+					einheit = " kWh";
 					break;
 				case "Telefon":
-					crit0 = "Datum,Grund,Preis,Typ";
-					crit1 = "SUM(Preis)";
+					spalten = "Datum,Grund,Preis,Typ";
+					summe = "SUM(Preis)";
 					break;
 				case "TV":
-					crit0 = "Datum,Grund,Preis,Typ";
-					crit1 = "SUM(Preis)";
+					spalten = "Datum,Grund,Preis,Typ";
+					summe = "SUM(Preis)";
 					break;
 				case "Versicherung":
-					crit0 = "Datum,Grund,Preis,Typ";
-					crit1 = "SUM(Preis)";
+					spalten = "Datum,Grund,Preis,Typ";
+					summe = "SUM(Preis)";
 					break;
 				case "Wasser":
-					crit0 = "Datum,Grund,Preis,Kubikmeter,Kubikmeterpreis,Typ";
-					r6 = "Kubikmeter";
-					r7 = "Kubikmeterpreis";
-					crit1 = "SUM(Kubikmeter)";
-					crit2 = " m3";
+					spalten = "Datum,Grund,Preis,Kubikmeter,Kubikmeterpreis,Typ";
+					Menge = "Kubikmeter";
+					EPreis = "Kubikmeterpreis";
+					summe = "SUM(Kubikmeter)";
+					einheit = " m3";
 					break;
 
 
@@ -843,7 +842,7 @@ namespace Hausverwaltung {
 
 				if(typ != "Alles" && cbJahr.SelectedIndex == 0) {
 					if(TSuche == false) {
-						dad = new OleDbDataAdapter( "select " + crit0 + " from TB1 WHERE Typ = ? ORDER BY Datum", con );
+						dad = new OleDbDataAdapter( "select " + spalten + " from TB1 WHERE Typ = ? ORDER BY Datum", con );
 						dad.SelectCommand.Parameters.AddWithValue( "?", typ );
 						dadCh = new OleDbDataAdapter( "select Datum,Preis,Typ from TB1 WHERE Typ = ? ORDER BY Datum", con );
 						dadCh.SelectCommand.Parameters.AddWithValue( "?", typ );
@@ -853,7 +852,7 @@ namespace Hausverwaltung {
 						cmd2.Parameters.AddWithValue( "?", typ );
 					}
 					else {
-						dad = new OleDbDataAdapter( "select " + crit0 + " from TB1 WHERE Typ = ? AND Grund like ? ORDER BY Datum", con );
+						dad = new OleDbDataAdapter( "select " + spalten + " from TB1 WHERE Typ = ? AND Grund like ? ORDER BY Datum", con );
 						dad.SelectCommand.Parameters.AddWithValue( "?", typ );
 						dad.SelectCommand.Parameters.AddWithValue( "?", suchmuster );
 						dadCh = new OleDbDataAdapter( "select Datum,Preis,Typ from TB1 WHERE Typ = ? AND Grund like ? ORDER BY Datum", con );
@@ -876,13 +875,13 @@ namespace Hausverwaltung {
 					con.Open();
 					tbKosten.Text = cmd2.ExecuteScalar() + " €";
 					con.Close();
-					if(r6 != "") {
+					if(Menge != "") {
 						// The quantity sum uses only Typ (and Jahr in the branch below), not the
 						// search text.
-						cmd1 = new OleDbCommand( "select " + crit1 + " from TB1 WHERE Typ = ?", con );
+						cmd1 = new OleDbCommand( "select " + summe + " from TB1 WHERE Typ = ?", con );
 						cmd1.Parameters.AddWithValue( "?", typ );
 						con.Open();
-						tbMenge.Text = cmd1.ExecuteScalar() + crit2;
+						tbMenge.Text = cmd1.ExecuteScalar() + einheit;
 						con.Close();
 					}
 				}
@@ -891,7 +890,7 @@ namespace Hausverwaltung {
 
 				if(typ != "Alles" && cbJahr.SelectedIndex != 0) {
 					if(TSuche == false) {
-						dad = new OleDbDataAdapter( "select " + crit0 + " from TB1 WHERE Typ = ? AND  Jahr = " + Jahr + " ORDER BY Datum", con );
+						dad = new OleDbDataAdapter( "select " + spalten + " from TB1 WHERE Typ = ? AND  Jahr = " + Jahr + " ORDER BY Datum", con );
 						dad.SelectCommand.Parameters.AddWithValue( "?", typ );
 						dadCh = new OleDbDataAdapter( "select Datum,Preis,Typ from TB1 WHERE Typ = ? AND  Jahr = " + Jahr + " ORDER BY Datum", con );
 						dadCh.SelectCommand.Parameters.AddWithValue( "?", typ );
@@ -901,7 +900,7 @@ namespace Hausverwaltung {
 						cmd2.Parameters.AddWithValue( "?", typ );
 					}
 					else {
-						dad = new OleDbDataAdapter( "select " + crit0 + " from TB1 WHERE Typ = ? AND  Jahr = " + Jahr +" AND Grund like ? ORDER BY Datum", con );
+						dad = new OleDbDataAdapter( "select " + spalten + " from TB1 WHERE Typ = ? AND  Jahr = " + Jahr +" AND Grund like ? ORDER BY Datum", con );
 						dad.SelectCommand.Parameters.AddWithValue( "?", typ );
 						dad.SelectCommand.Parameters.AddWithValue( "?", suchmuster );
 						dadCh = new OleDbDataAdapter( "select Datum,Preis,Typ from TB1 WHERE Typ = ? AND  Jahr = " + Jahr + " AND Grund like ? ORDER BY Datum", con );
@@ -924,11 +923,11 @@ namespace Hausverwaltung {
 					con.Open();
 					tbKosten.Text = cmd2.ExecuteScalar() + " €";
 					con.Close();
-					if(r6 != "") {
-						cmd1 = new OleDbCommand( "select " + crit1 + " from TB1 WHERE Typ = ? AND  Jahr = " + Jahr, con );
+					if(Menge != "") {
+						cmd1 = new OleDbCommand( "select " + summe + " from TB1 WHERE Typ = ? AND  Jahr = " + Jahr, con );
 						cmd1.Parameters.AddWithValue( "?", typ );
 						con.Open();
-						tbMenge.Text = cmd1.ExecuteScalar() + crit2;
+						tbMenge.Text = cmd1.ExecuteScalar() + einheit;
 						con.Close();
 					}
 
@@ -1172,8 +1171,7 @@ namespace Hausverwaltung {
 			//Combo jahr füllen
 			cbJahr.Items.Clear();
 
-			int test = cbTyp.SelectedIndex;
-			if(test == 0) {
+			if(cbTyp.SelectedIndex == 0) {
 				dad = new OleDbDataAdapter( "SELECT DISTINCT Jahr FROM TB1", con );
 
 			}
