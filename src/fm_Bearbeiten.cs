@@ -113,23 +113,20 @@ namespace Hausverwaltung
 		}
 		public bool OnlyNumeric(char Key)
 		{
-			// Characters above 255 are rejected before Convert.ToByte, which would throw for them.
 			// Only the digits 0 to 9, backspace and the comma are let through.
 			if(Key > 255) { MessageBox.Show("Nur Zahlen erlaubt"); return true; }
-			Convert.ToByte(Key); // Konvertiert den KeyCode in einen Byte-Wert
 			// Test ob der Wert zwischen 48 und 57 liegt
 			// oder 8 = Backspace oder 44 = Komma ist, dann wird die Eingabe zugelassen
-			if(Convert.ToByte(Key) >= 48 && Convert.ToByte(Key) <= 57 || Convert.ToByte(Key) == 8 || Convert.ToByte(Key) == 44) { return false; }
+			if(Key >= 48 && Key <= 57 || Key == 8 || Key == 44) { return false; }
 			MessageBox.Show("Nur Zahlen erlaubt");
 			return true;
 		}
 		public bool OnlyCharacter(char Key)
 		{
 			if(Key > 255) { MessageBox.Show("Nur Buchstaben erlaubt"); return true; }
-			Convert.ToByte(Key); // Konvertiert den KeyCode in einen Byte-Wert
 			// Test ob der Wert zwischen 65 ("A") und 90 ("Z") oder zwischen 97 ("a") und 122 ("z") liegt
 			// oder 8 = Backspace oder 32 = Leerzeichen ist, dann wird die Eingabe zugelassen
-			if(Convert.ToByte(Key) >= 65 && Convert.ToByte(Key) <= 90 || Convert.ToByte(Key) >= 97 && Convert.ToByte(Key) <= 122 || Convert.ToByte(Key) == 8 || Convert.ToByte(Key) == 32) { return false; }
+			if(Key >= 65 && Key <= 90 || Key >= 97 && Key <= 122 || Key == 8 || Key == 32) { return false; }
 			MessageBox.Show("Nur Buchstaben erlaubt");
 			return true;
 		}
@@ -212,18 +209,18 @@ namespace Hausverwaltung
 		}
 		void Cb_FestClick(object sender, EventArgs e)
 		{
-			MainForm F2 = Application.OpenForms[0] as MainForm;
-			if(F2 == null) return;
+			MainForm F = Application.OpenForms[0] as MainForm;
+			if(F == null) return;
 			if(cb_Fest.Checked == true)
 			{
 				this.TopMost = true;
 				cb_Fest.ImageIndex = 1;
-				F2.WriteLog("- Bearbeitenfenster festgepinnt! ");
+				F.WriteLog("- Bearbeitenfenster festgepinnt! ");
 			}
 			else{
 				this.TopMost = false;
 				cb_Fest.ImageIndex = 0;
-				F2.WriteLog("- Bearbeitenfenster festpinnen aufgehoben! ");
+				F.WriteLog("- Bearbeitenfenster festpinnen aufgehoben! ");
 			}
 		}
 		void BtnAbbruchClick(object sender, EventArgs e)
@@ -240,8 +237,7 @@ namespace Hausverwaltung
 			fm_Liste F2 = Application.OpenForms[1] as fm_Liste;
 			if(F2 == null) return;
 			
-			DialogResult result1 = new DialogResult();
-			result1 = MessageBox.Show("Wollen Sie den Datensatz wirklich löschen","Löschen",
+			DialogResult result1 = MessageBox.Show("Wollen Sie den Datensatz wirklich löschen","Löschen",
 			                          MessageBoxButtons.YesNo,
 			                          MessageBoxIcon.Question);
 			if(result1 == DialogResult.Yes)

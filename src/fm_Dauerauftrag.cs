@@ -58,8 +58,7 @@ namespace Hausverwaltung {
 
                 StreamWriter strw = new StreamWriter((mainForm.DatenPfad + @"\Dauerauftrag.txt"), true);
                 for (int i = 1; i <= n; i++) {
-                    string d = "";
-                    d = LB1.Items[i - 1].ToString();
+                    string d = LB1.Items[i - 1].ToString();
                     strw.WriteLine(d);
                 }
                 strw.Close();
@@ -142,10 +141,8 @@ namespace Hausverwaltung {
 
         void LB1SelectedIndexChanged(object sender, EventArgs e) {
             if (löschen == false) {
-                string output = LB1.SelectedItem.ToString();
-                string str = output;
                 // A multiline reason breaks the file, since each item is written as one line.
-                string[] subs = Felder(str);
+                string[] subs = Felder(LB1.SelectedItem.ToString());
 
                 cBMonat.SelectedIndex = Convert.ToInt16(subs[0]);
                 tbGrund.Text = subs[1];

@@ -278,7 +278,7 @@ namespace Hausverwaltung
 			// The command builder derives the INSERT command for dad from its select statement. It
 			// must exist before dad.Update is called.
 			OleDbCommandBuilder cb = new OleDbCommandBuilder(dad);
-			string T = "";
+			string logeintrag = "";
 
 			if (DateTimePicker1.Text == "") {
 				MessageBox.Show("Datum noch nicht angegeben !", "Info", MessageBoxButtons.OK, MessageBoxIcon.Information);
@@ -313,7 +313,7 @@ namespace Hausverwaltung
 				r[5] = tbEinzelpreis.Text;
 				r[6] = tbTyp.Text;
 
-				T = "Neuen Datensatz zu " + tbTyp.Text + " hinzugefügt! " + Environment.NewLine + DateTimePicker1.Text + Environment.NewLine
+				logeintrag = "Neuen Datensatz zu " + tbTyp.Text + " hinzugefügt! " + Environment.NewLine + DateTimePicker1.Text + Environment.NewLine
 					+ DateTimePicker1.Text.Substring(DateTimePicker1.Text.Length - 4, 4) +
 					Environment.NewLine + tbGrund.Text + Environment.NewLine + tbMenge.Text + Environment.NewLine + tbEinzelpreis.Text +
 					Environment.NewLine + tbTyp.Text;
@@ -327,7 +327,7 @@ namespace Hausverwaltung
 				r[3] = tbPreis.Text;
 				r[4] = tbTyp.Text;
 
-				T = "Neuen Datensatz zu " + tbTyp.Text + " hinzugefügt! " + Environment.NewLine + DateTimePicker1.Text + Environment.NewLine
+				logeintrag = "Neuen Datensatz zu " + tbTyp.Text + " hinzugefügt! " + Environment.NewLine + DateTimePicker1.Text + Environment.NewLine
 					+ DateTimePicker1.Text.Substring(DateTimePicker1.Text.Length - 4, 4) +
 					Environment.NewLine + tbGrund.Text + Environment.NewLine + tbPreis.Text +
 					Environment.NewLine + tbTyp.Text;
@@ -335,7 +335,7 @@ namespace Hausverwaltung
 			t.Rows.Add(r);
 			dad.Update(ds, "Eingabe");
 			MessageBox.Show("Hinzufügen erfolgreich");
-			mf.WriteLog(T);
+			mf.WriteLog(logeintrag);
 			// Only the entry fields are cleared after a save. Date and type stay, for the next
 			// record of the same type.
 			tbGrund.Text = "";
@@ -414,8 +414,7 @@ namespace Hausverwaltung
 			schreibeDatei = new System.IO.StreamWriter(mf.DatenPfad+"\\Vorgaben.txt",true); //true hängt an die Datei an
 			for(int dZeile = 1; dZeile <=Zeilen; dZeile++)
 			{
-				string Datenzeile = "";
-				Datenzeile = lB1.Items[dZeile - 1].ToString();
+				string Datenzeile = lB1.Items[dZeile - 1].ToString();
 				schreibeDatei.WriteLine(Datenzeile);
 			}
 			schreibeDatei.Close();
