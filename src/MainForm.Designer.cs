@@ -540,6 +540,8 @@ namespace Hausverwaltung {
 			// cbJahr
 			// 
 			this.cbJahr.FormattingEnabled = true;
+			// Mono's editable combo box silently drops its selection on any key, Escape included; the next query then had none.
+			this.cbJahr.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbJahr.Location = new System.Drawing.Point( 312, 387 );
 			this.cbJahr.Name = "cbJahr";
 			this.cbJahr.Size = new System.Drawing.Size( 119, 21 );
@@ -549,6 +551,8 @@ namespace Hausverwaltung {
 			// cbTyp
 			// 
 			this.cbTyp.FormattingEnabled = true;
+			// Mono's editable combo box silently drops its selection on any key, Escape included; the next query then had none.
+			this.cbTyp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
 			this.cbTyp.Location = new System.Drawing.Point( 98, 387 );
 			this.cbTyp.Name = "cbTyp";
 			this.cbTyp.Size = new System.Drawing.Size( 122, 21 );

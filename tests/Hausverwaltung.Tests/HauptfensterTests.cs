@@ -120,6 +120,9 @@ namespace Hausverwaltung.Tests
 				Assert.Equal("3", Text(mf, "tbAnzahlDS"));
 
 				Wähle(mf, "Reparatur", "Alles");
+				// Escape closing an open type or year list keeps the choice.
+				H.Zeichen(H.F<ComboBox>(mf, "cbTyp"), (char)Keys.Escape);
+				H.Zeichen(H.F<ComboBox>(mf, "cbJahr"), (char)Keys.Escape);
 				H.Klick(mf, "btnSuche");
 				Assert.Equal("2", Text(mf, "tbAnzahlDS"));
 				Assert.Equal("1200 €", Text(mf, "tbKosten"));

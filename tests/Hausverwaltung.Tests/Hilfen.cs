@@ -111,6 +111,13 @@ namespace Hausverwaltung.Tests
 			typeof(Control).GetMethod("OnKeyUp", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(c, new object[] { new KeyEventArgs(taste) });
 		}
 
+		// A key typed in a combo box; Mono hands it to the box's edit part when it has one.
+		public static void Zeichen(ComboBox cb, char zeichen)
+		{
+			object ziel = typeof(ComboBox).GetField("textbox_ctrl", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(cb) ?? cb;
+			typeof(Control).GetMethod("OnKeyPress", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(ziel, new object[] { new KeyPressEventArgs(zeichen) });
+		}
+
 		// A double-click on a cell of the grid's row.
 		public static void Doppelklick(DataGridView grid, int zeile)
 		{
