@@ -113,8 +113,6 @@ namespace Hausverwaltung
 		}
 		public bool OnlyNumeric(char Key)
 		{
-			// Only the digits 0 to 9, backspace and the comma are let through.
-			if(Key > 255) { MessageBox.Show("Nur Zahlen erlaubt"); return true; }
 			// Test ob der Wert zwischen 48 und 57 liegt
 			// oder 8 = Backspace oder 44 = Komma ist, dann wird die Eingabe zugelassen
 			if(Key >= 48 && Key <= 57 || Key == 8 || Key == 44) { return false; }
@@ -123,7 +121,6 @@ namespace Hausverwaltung
 		}
 		public bool OnlyCharacter(char Key)
 		{
-			if(Key > 255) { MessageBox.Show("Nur Buchstaben erlaubt"); return true; }
 			// Test ob der Wert zwischen 65 ("A") und 90 ("Z") oder zwischen 97 ("a") und 122 ("z") liegt
 			// oder 8 = Backspace oder 32 = Leerzeichen ist, dann wird die Eingabe zugelassen
 			if(Key >= 65 && Key <= 90 || Key >= 97 && Key <= 122 || Key == 8 || Key == 32) { return false; }
