@@ -93,6 +93,8 @@
              // cBoft
              // 
              this.cBoft.FormattingEnabled = true;
+             // Mono's editable combo box silently drops its selection on any key, Escape included.
+             this.cBoft.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
              this.cBoft.Items.AddRange(new object[] {
              "????",
              "Jeden Monat",
@@ -115,6 +117,8 @@
              // cBMonat
              // 
              this.cBMonat.FormattingEnabled = true;
+             // Mono's editable combo box silently drops its selection on any key, Escape included.
+             this.cBMonat.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
              this.cBMonat.Items.AddRange(new object[] {
              "???",
              "Januar",
@@ -193,6 +197,8 @@
              // cBTyp
              // 
              this.cBTyp.FormattingEnabled = true;
+             // Mono's editable combo box silently drops its selection on any key, Escape included.
+             this.cBTyp.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
              this.cBTyp.Items.AddRange(new object[] {
              "????",
              "Abwasser",

@@ -71,7 +71,13 @@ namespace Hausverwaltung.Tests
 				Assert.False(File.Exists(datei));
 
 				H.F<TextBox>(da, "tbPreis").Text = "100";
-				H.Klick(da, "btnNeu");
+				// Escape closing an open list keeps its choice.
+				foreach (string liste in new[] { "cBMonat", "cBoft", "cBTyp" })
+					H.Zeichen(H.F<ComboBox>(da, liste), (char)Keys.Escape);
+				using (Dialoge d = new Dialoge()) {
+					H.Klick(da, "btnNeu");
+					Assert.Empty(d.Meldungen);
+				}
 				Assert.Equal(new[] { "3:Heizöl: Tank:100:1:7" }, File.ReadAllLines(datei));
 				Assert.Equal("", H.F<TextBox>(da, "tbGrund").Text);
 
